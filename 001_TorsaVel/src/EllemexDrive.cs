@@ -204,13 +204,13 @@ namespace TorsaVel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(53)]
-		[return: ComAliasName("TorsaVel.NEROAPI_ROBO_ERROR")]
-		NEROAPI_ROBO_ERROR AssociateRobo([In][MarshalAs(UnmanagedType.BStr)] string bstrRoboIdentifier, [In][ComAliasName("TorsaVel.ELLEMEX_COMMNODE_TYPE")] ELLEMEX_COMMNODE_TYPE port, [In] int lPortNum);
+		[return: ComAliasName("TorsaVel.ELLEMEX_ROBO_ERROR")]
+		ELLEMEX_ROBO_ERROR AssociateRobo([In][MarshalAs(UnmanagedType.BStr)] string bstrRoboIdentifier, [In][ComAliasName("TorsaVel.ELLEMEX_COMMNODE_TYPE")] ELLEMEX_COMMNODE_TYPE port, [In] int lPortNum);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(54)]
-		[return: ComAliasName("TorsaVel.NEROAPI_ROBO_ERROR")]
-		NEROAPI_ROBO_ERROR SetRoboFlag([In][ComAliasName("TorsaVel.ELLEMEX_ROBO_FLAG")] ELLEMEX_ROBO_FLAG roboFlag, [In] int lRoboValue);
+		[return: ComAliasName("TorsaVel.ELLEMEX_ROBO_ERROR")]
+		ELLEMEX_ROBO_ERROR SetRoboFlag([In][ComAliasName("TorsaVel.ELLEMEX_ROBO_FLAG")] ELLEMEX_ROBO_FLAG roboFlag, [In] int lRoboValue);
 	}
 
 	/// <summary>

@@ -285,23 +285,23 @@ namespace TorsaVel {
         public virtual extern  void BurnNVAPI([In()] [MarshalAs(UnmanagedType.Interface)] EllemexVisionAPI.IEllemexBurnContext pBurnContext, [In()] ELLEMEX_BURN_FLAGS Flags, [In()] int Speed);
         
         /// <summary>
-        /// NEROAPI_ROBO_ERROR is the retval output. An HRESULT failure still throws instead of
+        /// ELLEMEX_ROBO_ERROR is the retval output. An HRESULT failure still throws instead of
         /// returning a value. The identifier crosses as a BSTR, and the port number is passed
         /// unchecked.
         /// </summary>
         [DispIdAttribute(53)]
-        [return: ComAliasName("TorsaVel.NEROAPI_ROBO_ERROR")]
+        [return: ComAliasName("TorsaVel.ELLEMEX_ROBO_ERROR")]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern  NEROAPI_ROBO_ERROR AssociateRobo([In()] [MarshalAs(UnmanagedType.BStr)] string bstrRoboIdentifier, [In()] [ComAliasName("TorsaVel.ELLEMEX_COMMNODE_TYPE")] ELLEMEX_COMMNODE_TYPE port, [In()] int lPortNum);
+        public virtual extern  ELLEMEX_ROBO_ERROR AssociateRobo([In()] [MarshalAs(UnmanagedType.BStr)] string bstrRoboIdentifier, [In()] [ComAliasName("TorsaVel.ELLEMEX_COMMNODE_TYPE")] ELLEMEX_COMMNODE_TYPE port, [In()] int lPortNum);
         
         /// <summary>
         /// Like AssociateRobo, this has no older-interface copy and returns its robot status as a
         /// retval value.
         /// </summary>
         [DispIdAttribute(54)]
-        [return: ComAliasName("TorsaVel.NEROAPI_ROBO_ERROR")]
+        [return: ComAliasName("TorsaVel.ELLEMEX_ROBO_ERROR")]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern  NEROAPI_ROBO_ERROR SetRoboFlag([In()] [ComAliasName("TorsaVel.ELLEMEX_ROBO_FLAG")] ELLEMEX_ROBO_FLAG roboFlag, [In()] int lRoboValue);
+        public virtual extern  ELLEMEX_ROBO_ERROR SetRoboFlag([In()] [ComAliasName("TorsaVel.ELLEMEX_ROBO_FLAG")] ELLEMEX_ROBO_FLAG roboFlag, [In()] int lRoboValue);
         
         /// <summary>
         /// Explicit implementations for IEllemexDrive5. A call through an interface reference is bound
@@ -1162,5 +1162,47 @@ namespace TorsaVel {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IEllemexDrive.WaitForMedia([In()] ELLEMEX_MEDIA_TYPE MediaType, [In()] ELLEMEX_BURN_FLAGS BurnFlags, [In()] [MarshalAs(UnmanagedType.Interface)] EllemexCDStamp pCDStamp);
+
+        public virtual extern event _IEllemexDriveEvents_OnSubTaskProgressEventHandler OnSubTaskProgress;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneEstimateTrackSizeEventHandler OnDoneEstimateTrackSize;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneBAOWriteToFileEventHandler OnDoneBAOWriteToFile;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneBAOCreateHandleEventHandler OnDoneBAOCreateHandle;
+
+        public virtual extern event _IEllemexDriveEvents_OnAbortedEventHandler OnAborted;
+
+        public virtual extern event _IEllemexDriveEvents_OnWriteDAEEventHandler OnWriteDAE;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneDAEEventHandler OnDoneDAE;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneEraseEventHandler OnDoneErase;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneBurnEventHandler OnDoneBurn;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneImportEventHandler OnDoneImport;
+
+        public virtual extern event _IEllemexDriveEvents_OnProgressEventHandler OnProgress;
+
+        public virtual extern event _IEllemexDriveEvents_OnMajorPhaseEventHandler OnMajorPhase;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneWaitForMediaEventHandler OnDoneWaitForMedia;
+
+        public virtual extern event _IEllemexDriveEvents_OnDriveStatusChangedEventHandler OnDriveStatusChanged;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneBAOCloseHandleEventHandler OnDoneBAOCloseHandle;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneImport2EventHandler OnDoneImport2;
+
+        public virtual extern event _IEllemexDriveEvents_OnRoboPrintLabelEventHandler OnRoboPrintLabel;
+
+        public virtual extern event _IEllemexDriveEvents_OnDoneCDInfoEventHandler OnDoneCDInfo;
+
+        public virtual extern event _IEllemexDriveEvents_OnAddLogLineEventHandler OnAddLogLine;
+
+        public virtual extern event _IEllemexDriveEvents_OnSetPhaseEventHandler OnSetPhase;
+
+        public virtual extern event _IEllemexDriveEvents_OnDisableAbortEventHandler OnDisableAbort;
     }
 }

@@ -88,10 +88,10 @@ namespace TorsaVel
     /// These delegates are hidden and not COM-visible; they exist only so .NET code can subscribe
     /// to the dispatch events, and their signatures must match the interface methods exactly.
     /// </summary>
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexAudioTrackEvents_OnEOFEventHandler([In, Out] ref bool Eof);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexAudioTrackEvents_OnErrorEventHandler([In, Out] ref bool Error);
 
     /// <summary>
@@ -169,51 +169,51 @@ namespace TorsaVel
         void OnDisableAbort([In, Out] ref bool EnableAbort);
     }
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnAbortedEventHandler([In, Out] ref bool Abort);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDisableAbortEventHandler([In, Out] ref bool EnableAbort);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneBAOCloseHandleEventHandler([In] ELLEMEX_BURN_ERROR StatusCode);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneBAOCreateHandleEventHandler([In] ELLEMEX_BURN_ERROR StatusCode);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneBAOWriteToFileEventHandler([In] ELLEMEX_BURN_ERROR StatusCode, [In] int lNumberOfBytesWritten);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneBurnEventHandler([In, Out] ref ELLEMEX_BURN_ERROR StatusCode);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneCDInfoEventHandler([In, MarshalAs(UnmanagedType.Interface)] IEllemexCDInfo pCDInfo);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneDAEEventHandler([In, Out] ref bool Ok);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneEraseEventHandler([In, Out] ref bool Ok);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneEstimateTrackSizeEventHandler([In] bool bOk, [In] int BlockSize);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDoneWaitForMediaEventHandler([In, Out] ref bool Success);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnDriveStatusChangedEventHandler([In] ELLEMEX_DRIVESTATUS_RESULT driveStatus);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnMajorPhaseEventHandler([In, Out] ref ELLEMEX_MAJOR_PHASE phase);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnProgressEventHandler([In, Out] ref int ProgressInPercent, [In, Out] ref bool Abort);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnRoboPrintLabelEventHandler([In, Out] ref bool pbSuccess);
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnSubTaskProgressEventHandler([In, Out] ref int ProgressInPercent, [In, Out] ref bool Abort);
 }

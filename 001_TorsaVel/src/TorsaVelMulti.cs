@@ -371,6 +371,56 @@ namespace TorsaVel
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void IEllemex.Abort();
+
+        public virtual extern event _IEllemexEvents_OnRoboMoveUserMessageEventHandler OnRoboMoveUserMessage;
+
+        public virtual extern event _IEllemexEvents_OnRoboMoveCDDoneEventHandler OnRoboMoveCDDone;
+
+        public virtual extern event _IEllemexEvents_OnRoboMoveCDEventHandler OnRoboMoveCD;
+
+        public virtual extern event _IEllemexEvents_OnTempSpaceEventHandler OnTempSpace;
+
+        public virtual extern event _IEllemexEvents_OnDlgMessageBoxEventHandler OnDlgMessageBox;
+
+        public virtual extern event _IEllemexEvents_OnOverburn2EventHandler OnOverburn2;
+
+        public virtual extern event _IEllemexEvents_OnDriveStatusChangedEventHandler OnDriveStatusChanged;
+
+        public virtual extern event _IEllemexEvents_OnWaitCDMediaInfoEventHandler OnWaitCDMediaInfo;
+
+        public virtual extern event _IEllemexEvents_OnNonEmptyCDRWEventHandler OnNonEmptyCDRW;
+
+        public virtual extern event _IEllemexEvents_OnFileSelImageEventHandler OnFileSelImage;
+
+        public virtual extern event _IEllemexEvents_OnAudioProblemsEventHandler OnAudioProblems;
+
+        public virtual extern event _IEllemexEvents_OnWaitCDDoneEventHandler OnWaitCDDone;
+
+        public virtual extern event _IEllemexEvents_OnWaitCDReminderEventHandler OnWaitCDReminder;
+
+        public virtual extern event _IEllemexEvents_OnWaitCDEventHandler OnWaitCD;
+
+        public virtual extern event _IEllemexEvents_OnMegaFatalEventHandler OnMegaFatal;
+
+        public virtual extern event _IEllemexEvents_OnNoTrackFoundEventHandler OnNoTrackFound;
+
+        public virtual extern event _IEllemexEvents_OnCopyFullRiskEventHandler OnCopyFullRisk;
+
+        public virtual extern event _IEllemexEvents_OnCopyQualityLossEventHandler OnCopyQualityLoss;
+
+        public virtual extern event _IEllemexEvents_OnOverburnEventHandler OnOverburn;
+
+        public virtual extern event _IEllemexEvents_OnSettingsRestartEventHandler OnSettingsRestart;
+
+        public virtual extern event _IEllemexEvents_OnRestartEventHandler OnRestart;
+
+        public virtual extern event _IEllemexEvents_OnAutoInsertRestartEventHandler OnAutoInsertRestart;
+
+        public virtual extern event _IEllemexEvents_OnDisconnectEventHandler OnDisconnect;
+
+        public virtual extern event _IEllemexEvents_OnDisconnectRestartEventHandler OnDisconnectRestart;
+
+        public virtual extern event _IEllemexEvents_OnAutoInsertEventHandler OnAutoInsert;
     }
 
     /// <summary>

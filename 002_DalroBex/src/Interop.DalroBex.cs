@@ -308,6 +308,12 @@ namespace DalroBex
         [System.Runtime.InteropServices.DispId( 39 )]
         [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.InternalCall )]
         public virtual extern void SetBurnAgain();
+
+        public virtual extern event DalroBex._ICEllemexMCECallbackEvents_OnProgressUpdateEventHandler OnProgressUpdate;
+
+        public virtual extern event DalroBex._ICEllemexMCECallbackEvents_OnCompletionBurningEventHandler OnCompletionBurning;
+
+        public virtual extern event DalroBex._ICEllemexMCECallbackEvents_OnCompletionEraseEventHandler OnCompletionErase;
     }
 
     [System.Runtime.InteropServices.TypeLibType( (short)(4160) )]
@@ -373,15 +379,12 @@ namespace DalroBex
     /// <summary>
     /// Not visible to COM. These delegates exist only for the managed event surface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType( (short)(16) )]
     [System.Runtime.InteropServices.ComVisible( false )]
     public delegate void _ICEllemexMCECallbackEvents_OnCompletionBurningEventHandler([System.Runtime.InteropServices.In] bool bSuccess);
     
-    [System.Runtime.InteropServices.TypeLibType( (short)(16) )]
     [System.Runtime.InteropServices.ComVisible( false )]
     public delegate void _ICEllemexMCECallbackEvents_OnCompletionEraseEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibType( (short)(16) )]
     [System.Runtime.InteropServices.ComVisible( false )]
     public delegate void _ICEllemexMCECallbackEvents_OnProgressUpdateEventHandler();
 
