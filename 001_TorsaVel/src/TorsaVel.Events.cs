@@ -112,6 +112,7 @@ namespace TorsaVel
     [ComVisible(false)]
     public delegate void _IEllemexEvents_OnAutoInsertEventHandler(ref ELLEMEX_RESPONSE response);
 
+    [ComEventInterface(typeof(_IEllemexEvents), typeof(_IEllemexEvents_EventProvider))]
     public interface _IEllemexEvents_Event
     {
         event _IEllemexEvents_OnRoboMoveUserMessageEventHandler OnRoboMoveUserMessage;
@@ -156,6 +157,7 @@ namespace TorsaVel
     [ComVisible(false)]
     public delegate void _IEllemexDriveEvents_OnSetPhaseEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Text);
 
+    [ComEventInterface(typeof(_IEllemexDriveEvents), typeof(_IEllemexDriveEvents_EventProvider))]
     public interface _IEllemexDriveEvents_Event
     {
         event _IEllemexDriveEvents_OnSubTaskProgressEventHandler OnSubTaskProgress;
@@ -184,6 +186,7 @@ namespace TorsaVel
     [ComVisible(false)]
     public delegate void _IEllemexAudioTrackEvents_OnReadAudioBurnEventHandler([In, Out] ref int Length, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data);
 
+    [ComEventInterface(typeof(_IEllemexAudioTrackEvents), typeof(_IEllemexAudioTrackEvents_EventProvider))]
     public interface _IEllemexAudioTrackEvents_Event
     {
         event _IEllemexAudioTrackEvents_OnErrorEventHandler OnError;
