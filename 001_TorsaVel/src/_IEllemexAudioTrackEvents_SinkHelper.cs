@@ -14,7 +14,7 @@ namespace TorsaVel
         public _IEllemexAudioTrackEvents_OnEOFEventHandler m_OnEOFDelegate = null;
         public _IEllemexAudioTrackEvents_OnReadAudioBurnEventHandler m_OnReadAudioBurnDelegate = null;
 
-        //cookie that indentifies this event handler -- needed for unadvising
+        //cookie that identifies this event handler -- needed for unadvising
         public int m_dwCookie = 0;
 
         internal _IEllemexAudioTrackEvents_SinkHelper()

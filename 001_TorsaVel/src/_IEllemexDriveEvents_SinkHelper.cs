@@ -32,7 +32,7 @@ namespace TorsaVel
         public _IEllemexDriveEvents_OnSetPhaseEventHandler m_OnSetPhaseDelegate = null;
         public _IEllemexDriveEvents_OnDisableAbortEventHandler m_OnDisableAbortDelegate = null;
 
-        //cookie that indentifies this event handler -- needed for unadvising
+        //cookie that identifies this event handler -- needed for unadvising
         public int m_dwCookie = 0;
 
         internal _IEllemexDriveEvents_SinkHelper()

@@ -14,7 +14,6 @@ namespace DalroBex
     /// container, when the first handler is added to one of these events.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterface( typeof(DalroBex._ICEllemexMCECallbackEvents), typeof(DalroBex._ICEllemexMCECallbackEvents_EventProvider) )]
-    [System.Runtime.InteropServices.ComVisible( false )]
     public interface _ICEllemexMCECallbackEvents_Event
     {
         event DalroBex._ICEllemexMCECallbackEvents_OnProgressUpdateEventHandler OnProgressUpdate;
