@@ -9,11 +9,57 @@ namespace TorsaVel
 {
 	/// <summary>
 	/// Dual interface for drive control. Members are bound by DispId, so ids must match the type
-	/// library and cannot be renumbered; ids 34, 37 and 51 are not declared here.
+	/// library and cannot be renumbered; id 51 is not declared here.
 	/// </summary>
 	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("31928EE4-8847-49FD-9CD6-2B3D6BD073D9")]
 	public interface IEllemexDrive6 : IEllemexDrive5
 	{
+		[DispId(1)]
+		string DeviceName { [DispId(1)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(2)]
+		string HostAdapterName { [DispId(2)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(3)]
+		int HostAdapterNo { [DispId(3)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(4)]
+		int DeviceID { [DispId(4)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(5)]
+		ELLEMEX_SCSI_DEVTYPE DevType { [DispId(5)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(6)]
+		string DriveLetter { [DispId(6)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(7)]
+		ELLEMEX_CAPABILITIES Capabilities { [DispId(7)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(8)]
+		EllemexSpeeds ReadSpeeds { [DispId(8)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(9)]
+		EllemexSpeeds WriteSpeeds { [DispId(9)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(10)]
+		bool DeviceReady { [DispId(10)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[IndexerName("CDRWErasingTime")]
+		[DispId(11)]
+		int this[[In] bool Quick] { [DispId(11)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(12)]
+		string BufUnderrunProtName { [DispId(12)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(13)]
+		int MandatoryBUPSpeed { [DispId(13)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(14)]
+		int MediaSupport { [DispId(14)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(15)]
+		int DriveBufferSize { [DispId(15)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		/// <summary>
 		/// InternalCall with no body: every member is dispatched through the COM runtime callable
 		/// wrapper, not managed code.
@@ -103,6 +149,9 @@ namespace TorsaVel
 		[DispId(33)]
 		void EnableStatusCallback([In] ELLEMEX_DRIVESTATUS_TYPE driveStatus, [In] bool bEnable);
 
+		[DispId(34)]
+		int SupportedAccessModes { [DispId(34)][MethodImpl(MethodImplOptions.InternalCall)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(35)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -112,6 +161,9 @@ namespace TorsaVel
 		[DispId(36)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IEllemexFileSystemBlockWriter CreateBlockWriter([In][ComAliasName("TorsaVel.AccessMode")] AccessMode AccessMode);
+
+		[DispId(37)]
+		ELLEMEX_MEDIA_TYPE MediaReadSupport { [DispId(37)][MethodImpl(MethodImplOptions.InternalCall)] get; }
 
 		/// <summary>
 		/// Same as BurnVideoCD plus an explicit video resolution.

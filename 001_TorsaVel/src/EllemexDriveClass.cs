@@ -304,6 +304,101 @@ namespace TorsaVel {
         public virtual extern  ELLEMEX_ROBO_ERROR SetRoboFlag([In()] [ComAliasName("TorsaVel.ELLEMEX_ROBO_FLAG")] ELLEMEX_ROBO_FLAG roboFlag, [In()] int lRoboValue);
         
         /// <summary>
+        /// IEllemexDrive6 repeats the IEllemexDrive5 properties in its own slots, so they are implemented
+        /// for it explicitly as well.
+        /// </summary>
+        extern string IEllemexDrive6.DeviceName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        extern string IEllemexDrive6.HostAdapterName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        extern int IEllemexDrive6.HostAdapterNo {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern int IEllemexDrive6.DeviceID {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern ELLEMEX_SCSI_DEVTYPE IEllemexDrive6.DevType {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern string IEllemexDrive6.DriveLetter {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        extern ELLEMEX_CAPABILITIES IEllemexDrive6.Capabilities {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern EllemexSpeeds IEllemexDrive6.ReadSpeeds {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        extern EllemexSpeeds IEllemexDrive6.WriteSpeeds {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        extern bool IEllemexDrive6.DeviceReady {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern int IEllemexDrive6.this[[In()] bool Quick] {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern string IEllemexDrive6.BufUnderrunProtName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        extern int IEllemexDrive6.MandatoryBUPSpeed {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern int IEllemexDrive6.MediaSupport {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern int IEllemexDrive6.DriveBufferSize {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern int IEllemexDrive6.SupportedAccessModes {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern ELLEMEX_MEDIA_TYPE IEllemexDrive6.MediaReadSupport {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
         /// Explicit implementations for IEllemexDrive5. A call through an interface reference is bound
         /// to that interface's own vtable slot. Each copy must therefore keep the exact signature
         /// and marshalling of its interface's declaration, and the compiler rejects a copy whose

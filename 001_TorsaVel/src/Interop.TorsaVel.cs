@@ -433,8 +433,8 @@ namespace TorsaVel {
         }
         
         /// <summary>
-        /// IEllemex5 repeats only some of the inherited members before adding GetRoboDrivers with
-        /// DispId 19. The members listed here, in this order, set the vtable slots used for
+        /// IEllemex5 repeats every IEllemex4 member, in IEllemex4's order, before adding GetRoboDrivers
+        /// with DispId 19. The members listed here, in this order, set the vtable slots used for
         /// early-bound calls through this interface. Keep the order as written when editing.
         /// </summary>
         [ComImport()]
@@ -446,12 +446,113 @@ namespace TorsaVel {
             #endregion
 
             /// <summary>
+            /// DISPID für Eigenschaft LanguageFile
+            /// </summary>
+            [DispId(1)]
+            string LanguageFile {
+                [DispId(1)]
+                [return: MarshalAs(UnmanagedType.BStr)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                get;
+                [DispId(1)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                [param: In()]
+                [param: MarshalAs(UnmanagedType.BStr)]
+                set;
+            }
+            
+            /// <summary>
+            /// DISPID für Eigenschaft EnableOverburn
+            /// </summary>
+            [DispId(2)]
+            bool EnableOverburn {
+                [DispId(2)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                get;
+                [DispId(2)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                [param: In()]
+                set;
+            }
+            
+            /// <summary>
+            /// DISPID für Eigenschaft OverburnSize
+            /// </summary>
+            [DispId(3)]
+            int OverburnSize {
+                [DispId(3)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                get;
+                [DispId(3)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                [param: In()]
+                set;
+            }
+            
+            /// <summary>
+            /// DISPID für Eigenschaft LastError
+            /// </summary>
+            [DispId(4)]
+            string LastError {
+                [DispId(4)]
+                [return: MarshalAs(UnmanagedType.BStr)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                get;
+            }
+            
+            /// <summary>
+            /// DISPID für Eigenschaft ErrorLog
+            /// </summary>
+            [DispId(5)]
+            string ErrorLog {
+                [DispId(5)]
+                [return: MarshalAs(UnmanagedType.BStr)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                get;
+            }
+            
+            /// <summary>
             /// DISPID für Methode GetDrives
             /// </summary>
             [DispId(6)]
             [return: MarshalAs(UnmanagedType.Interface)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             EllemexDrives GetDrives([In()] ELLEMEX_MEDIA_TYPE lVal);
+            
+            /// <summary>
+            /// DISPID für Eigenschaft TypeNameOfMedia
+            /// </summary>
+            [IndexerName("TypeNameOfMedia")]
+            [DispId(7)]
+            string this[[In()] ELLEMEX_MEDIA_TYPE lVal] {
+                [DispId(7)]
+                [return: MarshalAs(UnmanagedType.BStr)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                get;
+            }
+            
+            /// <summary>
+            /// DISPID für Eigenschaft WriteBufferSize
+            /// </summary>
+            [DispId(8)]
+            int WriteBufferSize {
+                [DispId(8)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                [param: In()]
+                set;
+            }
+            
+            /// <summary>
+            /// DISPID für Eigenschaft RuntimeLanguageFile
+            /// </summary>
+            [DispId(9)]
+            string RuntimeLanguageFile {
+                [DispId(9)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                [param: In()]
+                [param: MarshalAs(UnmanagedType.BStr)]
+                set;
+            }
             
             /// <summary>
             /// DISPID für Methode APIVersion
@@ -483,6 +584,16 @@ namespace TorsaVel {
             IEllemexCDInfo GetDiscImageInfo([In()] [MarshalAs(UnmanagedType.BStr)] string bstrImageFilename);
             
             /// <summary>
+            /// DISPID für Eigenschaft LastDriveError
+            /// </summary>
+            [DispId(14)]
+            ELLEMEX_DRIVE_ERROR LastDriveError {
+                [DispId(14)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                get;
+            }
+            
+            /// <summary>
             /// DISPID für Methode EnableDriveChangeCallback
             /// </summary>
             [DispId(15)]
@@ -504,6 +615,17 @@ namespace TorsaVel {
             [return: MarshalAs(UnmanagedType.BStr)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             string LastErrors([In()] int iNum, [In()] [ComAliasName("TorsaVel.ELLEMEX_LAST_ERRORS_FLAGS")] ELLEMEX_LAST_ERRORS_FLAGS Flags);
+            
+            /// <summary>
+            /// DISPID für Eigenschaft DVDOverburnSize
+            /// </summary>
+            [DispId(18)]
+            int DVDOverburnSize {
+                [DispId(18)]
+                [MethodImpl(MethodImplOptions.InternalCall)]
+                [param: In()]
+                set;
+            }
             
             /// <summary>
             /// DISPID für Methode GetRoboDrivers
