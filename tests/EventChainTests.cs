@@ -27,6 +27,7 @@ public class EventSurfaceTests
         var engine = new EngineStandIn(typeof(_IEllemexDriveEvents));
         var drive = engine.Events<_IEllemexDriveEvents_Event>();
         var seen = new List<int>();
+        drive.OnProgress -= (ref int percent, ref bool abort) => seen.Add(-1);
         drive.OnProgress += (ref int percent, ref bool abort) => { seen.Add(percent); abort = percent >= 50; };
         var done = new List<ELLEMEX_BURN_ERROR>();
         drive.OnDoneBurn += (ref ELLEMEX_BURN_ERROR status) => done.Add(status);
@@ -66,6 +67,7 @@ public class EventSurfaceTests
         var engine = new EngineStandIn(typeof(_ICEllemexMCECallbackEvents));
         var wrapper = engine.Events<_ICEllemexMCECallbackEvents_Event>();
         var log = new List<string>();
+        wrapper.OnProgressUpdate -= () => log.Add("never added");
         wrapper.OnProgressUpdate += () => log.Add("progress");
         wrapper.OnCompletionBurning += success => log.Add("burned " + success);
         wrapper.OnCompletionErase += () => log.Add("erased");

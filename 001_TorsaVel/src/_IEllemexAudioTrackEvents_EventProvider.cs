@@ -51,6 +51,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -103,6 +105,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -155,6 +159,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {

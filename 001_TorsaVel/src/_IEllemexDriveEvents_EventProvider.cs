@@ -51,6 +51,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -103,6 +105,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -155,6 +159,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -207,6 +213,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -259,6 +267,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -311,6 +321,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -363,6 +375,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -415,6 +429,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -467,6 +483,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -519,6 +537,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -571,6 +591,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -623,6 +645,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -675,6 +699,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -727,6 +753,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -779,6 +807,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -831,6 +861,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -883,6 +915,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -935,6 +969,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -987,6 +1023,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -1039,6 +1077,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -1091,6 +1131,8 @@ namespace TorsaVel
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {

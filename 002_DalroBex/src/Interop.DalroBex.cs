@@ -112,6 +112,8 @@ namespace DalroBex
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 // The count is read once. The loop stays correct after RemoveAt only because it
                 // breaks on the first match.
                 int  count = m_aEventSinkHelpers.Count;
@@ -175,6 +177,8 @@ namespace DalroBex
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
@@ -227,6 +231,8 @@ namespace DalroBex
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int  count = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
